@@ -25,7 +25,7 @@ namespace UserModule_FENMEMEX
                 __LocalWait__.RemoveFromList();
                 
                 short __b__ = 0;
-                CrestronString __SPLS_TMPVAR__EXTCALL_4__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+                CrestronString __SPLS_TMPVAR__EXTCALL_4__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
                 
                 
                 __context__.SourceCodeLine = 988;
@@ -414,10 +414,10 @@ namespace UserModule_FENMEMEX
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
         // __fb__ holds at most 1024 characters and __p__ and __v__ at most 256. Longer lines or
         // values are limited to those sizes when assigned. __t__ holds 20.
-        CrestronString __fb__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 1024, this );
-        CrestronString __p__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
-        CrestronString __v__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
-        CrestronString __t__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 20, this );
+        CrestronString __fb__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+        CrestronString __p__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString __v__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString __t__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 20, this );
         
             __context__.SourceCodeLine = 1002;
             // A do/while is used so at least one pass runs even if this event fires with nothing
@@ -454,17 +454,17 @@ namespace UserModule_FENMEMEX
                     { 
                     __context__.SourceCodeLine = 1016;
                     // Remove cuts the text up to and including the first "=" out of __fb__, and
-                    // LEFTSTR with length 1 keeps only its first character in __p__. What stays in
-                    // __fb__ after the "=" becomes the value. For a line "X/..=42", __v__ gets
-                    // "42".
+                    // LEFTSTR with length 1 drops that "=", leaving the sender and key in __p__.
+                    // What stays in __fb__ after the "=" becomes the value. For a line
+                    // "X/Position=42", __p__ gets "X/Position" and __v__ gets "42".
                     __p__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "=" , __fb__ ) , (int)( 1 ) )  ) ; 
                     __context__.SourceCodeLine = 1017;
                     __v__  .UpdateValue ( __fb__  ) ; 
                     __context__.SourceCodeLine = 1018;
-                    // The same cut is applied to __p__ at the first "/". That text, trimmed to one
-                    // character, becomes the type tag __t__, and __p__ is left holding whatever
-                    // followed the "/". The order matters because __p__ must be cut before __t__
-                    // is taken from it.
+                    // The same cut is applied to __p__ at the first "/". That text, without its
+                    // "/", is the sender __t__ (a serial number or "Server"), and __p__ is left
+                    // holding the key that followed the "/". The order matters because __p__ must
+                    // be cut before __t__ is taken from it.
                     __t__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "/" , __p__ ) , (int)( 1 ) )  ) ; 
                     __context__.SourceCodeLine = 1019;
                     PROCESSFEEDBACK ( __context__ , __t__ , __p__ , __v__ ) ; 
@@ -477,6 +477,28 @@ namespace UserModule_FENMEMEX
             // the receive buffer.
             Functions.ClearBuffer ( TCPFEEDBACK . SocketRxBuf ) ; 
             
+        }
+        catch(Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler( __eInfo__ ); }
+        return this;
+        
+    }
+    
+    
+    /// <summary>
+    /// The feedback link dropped, so the player feedback no longer holds and goes back to idle.
+    /// The link was opened with reconnect on, so the client connects again by itself.
+    /// </summary>
+    private object TCPFEEDBACK_OnSocketDisconnect_52 ( Object __Info__ )
+    
+        { 
+        SocketEventInfo __eInfo__ = (SocketEventInfo) __Info__;
+        try
+        {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
+        __context__.SourceCodeLine = 1027;
+        CLEARALLPLAYERFEEDBACK ( __context__ ) ; 
+        
         }
         catch(Exception e) { ObjectCatchHandler(e); }
         finally { ObjectFinallyHandler( __eInfo__ ); }
@@ -500,7 +522,7 @@ namespace UserModule_FENMEMEX
         short __b__ = 0;
         // The request text is limited to 256 characters, and a longer request built from the URL
         // is held only up to that size.
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1033;
@@ -576,7 +598,7 @@ namespace UserModule_FENMEMEX
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
         short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1056;
@@ -650,7 +672,7 @@ namespace UserModule_FENMEMEX
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
         short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1079;
@@ -728,7 +750,7 @@ namespace UserModule_FENMEMEX
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
         short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1102;

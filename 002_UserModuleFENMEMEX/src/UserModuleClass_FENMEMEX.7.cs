@@ -499,6 +499,7 @@ namespace UserModule_FENMEMEX
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPAGENT ).OnSocketStatus.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketStatus_37, false ) );
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketConnect_38, false ) );
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketReceive_39, false ) );
+            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketDisconnect_52, false ) );
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketConnect_40, false ) );
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketReceive_41, false ) );
             ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketDisconnect_42, false ) );
