@@ -216,7 +216,7 @@ namespace UserModule_ZENREMEX
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (COMMAND == "Transport_Next") )  ) ) 
                 { __context__.SourceCodeLine = 165; URL  .UpdateValue ( URL + "/transport/set/next"  ) ; }
             __context__.SourceCodeLine = 167;
-            // The three dialog commands below and Detail_Toggle use "/action/<name>/toggle".
+            // The four dialog commands below and Detail_Toggle use "/action/<name>/toggle".
             // Sending the same command twice toggles the dialog open and then closed again.
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (COMMAND == "Detail_Toggle") )  ) ) 
                 { __context__.SourceCodeLine = 167; URL  .UpdateValue ( URL + "/action/detail/toggle"  ) ; }
@@ -229,6 +229,9 @@ namespace UserModule_ZENREMEX
             __context__.SourceCodeLine = 170;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (COMMAND == "OpenDialog_LetterJump") )  ) ) 
                 { __context__.SourceCodeLine = 170; URL  .UpdateValue ( URL + "/action/letterjump/toggle"  ) ; }
+            __context__.SourceCodeLine = 171;
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (COMMAND == "OpenDialog_Disc") )  ) ) 
+                { __context__.SourceCodeLine = 171; URL  .UpdateValue ( URL + "/action/disc/toggle"  ) ; }
             __context__.SourceCodeLine = 172;
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (COMMAND == "Next_Audio") )  ) ) 
                 { __context__.SourceCodeLine = 172; URL  .UpdateValue ( URL + "/audio/set/next"  ) ; }
@@ -697,8 +700,6 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 234;
-                // BUILDCOMMAND has no branch for this name, so this press requests the bare
-                // control path.
                 PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"OpenDialog_Disc" ) ; 
                 
                 

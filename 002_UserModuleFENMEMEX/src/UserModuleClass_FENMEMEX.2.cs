@@ -540,6 +540,13 @@ namespace UserModule_FENMEMEX
                 TEMPCMD  .UpdateValue ( TEMPCMD + "/action/letterjump/toggle"  )  ;
                 } 
             
+            __context__.SourceCodeLine = 566;
+            if ( ( Functions.TestForTrue ( Functions.BoolToInt ( COMMAND  == "OpenDialog_Disc" ) ) ) ) 
+                {
+                __context__.SourceCodeLine = 566;
+                TEMPCMD  .UpdateValue ( TEMPCMD + "/action/disc/toggle"  )  ;
+                } 
+            
             __context__.SourceCodeLine = 567;
             if ( ( Functions.TestForTrue ( Functions.BoolToInt ( COMMAND  == "Next_Audio" ) ) ) ) 
                 {
