@@ -9,13 +9,21 @@ namespace Crestron.Logos.SplusObjects
     {
     }
 
-    public class InputChangeHandlerWrapper
+    /// <summary>A module's event handler, as the module registers it on a signal or socket.</summary>
+    public abstract class HandlerWrapper
     {
         internal readonly Func<object, object> Handler;
 
-        public InputChangeHandlerWrapper(Func<object, object> handler, bool unused)
+        protected HandlerWrapper(Func<object, object> handler)
         {
             Handler = handler;
+        }
+    }
+
+    public class InputChangeHandlerWrapper : HandlerWrapper
+    {
+        public InputChangeHandlerWrapper(Func<object, object> handler, bool unused) : base(handler)
+        {
         }
     }
 

@@ -14,13 +14,10 @@ namespace Crestron.Logos.SplusObjects
     {
     }
 
-    public class SocketHandlerWrapper
+    public class SocketHandlerWrapper : HandlerWrapper
     {
-        internal readonly Func<object, object> Handler;
-
-        public SocketHandlerWrapper(Func<object, object> handler, bool unused)
+        public SocketHandlerWrapper(Func<object, object> handler, bool unused) : base(handler)
         {
-            Handler = handler;
         }
     }
 
