@@ -85,6 +85,8 @@ namespace Crestron.Logos.SplusObjects
 
         void Run(string address, int port, bool reconnect, CancellationTokenSource attempt)
         {
+            // Without reconnect, or once SocketDisconnectClient cancels the wait, the client stops.
+            bool Stop() => !reconnect || attempt.Token.WaitHandle.WaitOne(RetryMilliseconds);
             while (!attempt.IsCancellationRequested)
             {
                 TcpClient client = new TcpClient();
@@ -95,7 +97,7 @@ namespace Crestron.Logos.SplusObjects
                 catch (Exception e) when (e is SocketException || e is OperationCanceledException)
                 {
                     client.Dispose();
-                    if (!reconnect || attempt.Token.WaitHandle.WaitOne(RetryMilliseconds))
+                    if (Stop())
                         break;
                     continue;
                 }
@@ -120,8 +122,8 @@ namespace Crestron.Logos.SplusObjects
                 }
                 client.Dispose();
                 Raise(OnSocketDisconnect);
-                if (!reconnect || attempt.Token.WaitHandle.WaitOne(RetryMilliseconds))
-                    return;
+                if (Stop())
+                    break;
             }
             lock (gate)
                 if (run == attempt)
@@ -138,7 +140,7 @@ namespace Crestron.Logos.SplusObjects
                 {
                     count = client.GetStream().Read(buffer, 0, buffer.Length);
                 }
-                catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException || e is InvalidOperationException)
+                catch (Exception e) when (LinkClosed(e))
                 {
                     return;
                 }
@@ -161,11 +163,16 @@ namespace Crestron.Logos.SplusObjects
             {
                 client.GetStream().Write(bytes, 0, bytes.Length);
             }
-            catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException || e is InvalidOperationException)
+            catch (Exception e) when (LinkClosed(e))
             {
                 return -1;
             }
             return bytes.Length;
+        }
+
+        static bool LinkClosed(Exception e)
+        {
+            return e is System.IO.IOException || e is ObjectDisposedException || e is InvalidOperationException;
         }
 
         internal int Disconnect()
