@@ -37,7 +37,7 @@ namespace Crestron.SimplSharp
 
 namespace SimplSharpHelperInterface
 {
-    // UserModuleClass_FENMEMEX.4.cs imports this namespace and uses nothing from it. A namespace
+    // UserModuleClass_FENMEMEX.FeedbackAndButtons.cs imports this namespace and uses nothing from it. A namespace
     // with no type is not visible to another assembly, so this one placeholder keeps it there.
     internal static class NamespacePlaceholder
     {
