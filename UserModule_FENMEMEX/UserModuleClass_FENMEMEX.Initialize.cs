@@ -69,241 +69,236 @@ namespace UserModule_FENMEMEX
             
             // Digital inputs are numbered 0 to 33 with no gaps. Each list key must equal the index
             // passed to the constructor, because incoming signals are routed through this list.
-            MENU = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
+            MENU = new Crestron.Logos.SplusObjects.DigitalInput( MENU__DigitalInput__, this );
             // Adding the same key twice to the list would clash, so every new input needs a fresh
             // index after 33.
-            m_DigitalInputList.Add( 0, MENU );
+            m_DigitalInputList.Add( MENU__DigitalInput__, MENU );
             
-            ENTER = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, ENTER );
+            ENTER = new Crestron.Logos.SplusObjects.DigitalInput( ENTER__DigitalInput__, this );
+            m_DigitalInputList.Add( ENTER__DigitalInput__, ENTER );
             
-            CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, CANCEL );
+            CANCEL = new Crestron.Logos.SplusObjects.DigitalInput( CANCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( CANCEL__DigitalInput__, CANCEL );
             
-            CURSOR_UP = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, CURSOR_UP );
+            CURSOR_UP = new Crestron.Logos.SplusObjects.DigitalInput( CURSOR_UP__DigitalInput__, this );
+            m_DigitalInputList.Add( CURSOR_UP__DigitalInput__, CURSOR_UP );
             
-            CURSOR_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, CURSOR_DOWN );
+            CURSOR_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( CURSOR_DOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CURSOR_DOWN__DigitalInput__, CURSOR_DOWN );
             
-            CURSOR_LEFT = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, CURSOR_LEFT );
+            CURSOR_LEFT = new Crestron.Logos.SplusObjects.DigitalInput( CURSOR_LEFT__DigitalInput__, this );
+            m_DigitalInputList.Add( CURSOR_LEFT__DigitalInput__, CURSOR_LEFT );
             
-            CURSOR_RIGHT = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, CURSOR_RIGHT );
+            CURSOR_RIGHT = new Crestron.Logos.SplusObjects.DigitalInput( CURSOR_RIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( CURSOR_RIGHT__DigitalInput__, CURSOR_RIGHT );
             
-            PAGE_UP = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, PAGE_UP );
+            PAGE_UP = new Crestron.Logos.SplusObjects.DigitalInput( PAGE_UP__DigitalInput__, this );
+            m_DigitalInputList.Add( PAGE_UP__DigitalInput__, PAGE_UP );
             
-            PAGE_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, PAGE_DOWN );
+            PAGE_DOWN = new Crestron.Logos.SplusObjects.DigitalInput( PAGE_DOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( PAGE_DOWN__DigitalInput__, PAGE_DOWN );
             
             // Transport buttons take indices 9 to 16, placed after the navigation keys 0 to 8.
-            TRANSPORT_PLAY = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, TRANSPORT_PLAY );
+            TRANSPORT_PLAY = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_PLAY__DigitalInput__, TRANSPORT_PLAY );
             
-            TRANSPORT_PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, TRANSPORT_PAUSE );
+            TRANSPORT_PAUSE = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_PAUSE__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_PAUSE__DigitalInput__, TRANSPORT_PAUSE );
             
-            TRANSPORT_STOP = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, TRANSPORT_STOP );
+            TRANSPORT_STOP = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_STOP__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_STOP__DigitalInput__, TRANSPORT_STOP );
             
-            TRANSPORT_RECORD = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, TRANSPORT_RECORD );
+            TRANSPORT_RECORD = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_RECORD__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_RECORD__DigitalInput__, TRANSPORT_RECORD );
             
-            TRANSPORT_PREVIOUS = new Crestron.Logos.SplusObjects.DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, TRANSPORT_PREVIOUS );
+            TRANSPORT_PREVIOUS = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_PREVIOUS__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_PREVIOUS__DigitalInput__, TRANSPORT_PREVIOUS );
             
-            TRANSPORT_REWIND = new Crestron.Logos.SplusObjects.DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, TRANSPORT_REWIND );
+            TRANSPORT_REWIND = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_REWIND__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_REWIND__DigitalInput__, TRANSPORT_REWIND );
             
-            TRANSPORT_FASTFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( 15, this );
-            m_DigitalInputList.Add( 15, TRANSPORT_FASTFORWARD );
+            TRANSPORT_FASTFORWARD = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_FASTFORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_FASTFORWARD__DigitalInput__, TRANSPORT_FASTFORWARD );
             
-            TRANSPORT_NEXT = new Crestron.Logos.SplusObjects.DigitalInput( 16, this );
-            m_DigitalInputList.Add( 16, TRANSPORT_NEXT );
+            TRANSPORT_NEXT = new Crestron.Logos.SplusObjects.DigitalInput( TRANSPORT_NEXT__DigitalInput__, this );
+            m_DigitalInputList.Add( TRANSPORT_NEXT__DigitalInput__, TRANSPORT_NEXT );
             
             // Detail, dialog and track-selection buttons take indices 17 to 23.
-            DETAIL_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 17, this );
-            m_DigitalInputList.Add( 17, DETAIL_TOGGLE );
+            DETAIL_TOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( DETAIL_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( DETAIL_TOGGLE__DigitalInput__, DETAIL_TOGGLE );
             
-            OPENDIALOG_SORT = new Crestron.Logos.SplusObjects.DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, OPENDIALOG_SORT );
+            OPENDIALOG_SORT = new Crestron.Logos.SplusObjects.DigitalInput( OPENDIALOG_SORT__DigitalInput__, this );
+            m_DigitalInputList.Add( OPENDIALOG_SORT__DigitalInput__, OPENDIALOG_SORT );
             
-            OPENDIALOG_FILTER = new Crestron.Logos.SplusObjects.DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, OPENDIALOG_FILTER );
+            OPENDIALOG_FILTER = new Crestron.Logos.SplusObjects.DigitalInput( OPENDIALOG_FILTER__DigitalInput__, this );
+            m_DigitalInputList.Add( OPENDIALOG_FILTER__DigitalInput__, OPENDIALOG_FILTER );
             
-            OPENDIALOG_LETTERJUMP = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, OPENDIALOG_LETTERJUMP );
+            OPENDIALOG_LETTERJUMP = new Crestron.Logos.SplusObjects.DigitalInput( OPENDIALOG_LETTERJUMP__DigitalInput__, this );
+            m_DigitalInputList.Add( OPENDIALOG_LETTERJUMP__DigitalInput__, OPENDIALOG_LETTERJUMP );
             
-            OPENDIALOG_DISC = new Crestron.Logos.SplusObjects.DigitalInput( 21, this );
-            m_DigitalInputList.Add( 21, OPENDIALOG_DISC );
+            OPENDIALOG_DISC = new Crestron.Logos.SplusObjects.DigitalInput( OPENDIALOG_DISC__DigitalInput__, this );
+            m_DigitalInputList.Add( OPENDIALOG_DISC__DigitalInput__, OPENDIALOG_DISC );
             
-            NEXT_AUDIO = new Crestron.Logos.SplusObjects.DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, NEXT_AUDIO );
+            NEXT_AUDIO = new Crestron.Logos.SplusObjects.DigitalInput( NEXT_AUDIO__DigitalInput__, this );
+            m_DigitalInputList.Add( NEXT_AUDIO__DigitalInput__, NEXT_AUDIO );
             
-            NEXT_SUBPICTURE = new Crestron.Logos.SplusObjects.DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, NEXT_SUBPICTURE );
+            NEXT_SUBPICTURE = new Crestron.Logos.SplusObjects.DigitalInput( NEXT_SUBPICTURE__DigitalInput__, this );
+            m_DigitalInputList.Add( NEXT_SUBPICTURE__DigitalInput__, NEXT_SUBPICTURE );
             
             // Keypad digits take indices 24 to 33 in digit order, so digit n sits at index 24 + n.
             // For example, KEYPAD_7 is 24 + 7 = 31.
-            KEYPAD_0 = new Crestron.Logos.SplusObjects.DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, KEYPAD_0 );
+            KEYPAD_0 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_0__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_0__DigitalInput__, KEYPAD_0 );
             
-            KEYPAD_1 = new Crestron.Logos.SplusObjects.DigitalInput( 25, this );
-            m_DigitalInputList.Add( 25, KEYPAD_1 );
+            KEYPAD_1 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_1__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_1__DigitalInput__, KEYPAD_1 );
             
-            KEYPAD_2 = new Crestron.Logos.SplusObjects.DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, KEYPAD_2 );
+            KEYPAD_2 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_2__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_2__DigitalInput__, KEYPAD_2 );
             
-            KEYPAD_3 = new Crestron.Logos.SplusObjects.DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, KEYPAD_3 );
+            KEYPAD_3 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_3__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_3__DigitalInput__, KEYPAD_3 );
             
-            KEYPAD_4 = new Crestron.Logos.SplusObjects.DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, KEYPAD_4 );
+            KEYPAD_4 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_4__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_4__DigitalInput__, KEYPAD_4 );
             
-            KEYPAD_5 = new Crestron.Logos.SplusObjects.DigitalInput( 29, this );
-            m_DigitalInputList.Add( 29, KEYPAD_5 );
+            KEYPAD_5 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_5__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_5__DigitalInput__, KEYPAD_5 );
             
-            KEYPAD_6 = new Crestron.Logos.SplusObjects.DigitalInput( 30, this );
-            m_DigitalInputList.Add( 30, KEYPAD_6 );
+            KEYPAD_6 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_6__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_6__DigitalInput__, KEYPAD_6 );
             
-            KEYPAD_7 = new Crestron.Logos.SplusObjects.DigitalInput( 31, this );
-            m_DigitalInputList.Add( 31, KEYPAD_7 );
+            KEYPAD_7 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_7__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_7__DigitalInput__, KEYPAD_7 );
             
-            KEYPAD_8 = new Crestron.Logos.SplusObjects.DigitalInput( 32, this );
-            m_DigitalInputList.Add( 32, KEYPAD_8 );
+            KEYPAD_8 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_8__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_8__DigitalInput__, KEYPAD_8 );
             
-            KEYPAD_9 = new Crestron.Logos.SplusObjects.DigitalInput( 33, this );
-            m_DigitalInputList.Add( 33, KEYPAD_9 );
+            KEYPAD_9 = new Crestron.Logos.SplusObjects.DigitalInput( KEYPAD_9__DigitalInput__, this );
+            m_DigitalInputList.Add( KEYPAD_9__DigitalInput__, KEYPAD_9 );
             
             // Digital outputs have their own numbering starting at 0, separate from the digital
             // inputs. The playing, paused and stopped flags take indices 0 to 2.
-            PLAYER_PLAYING = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, PLAYER_PLAYING );
+            PLAYER_PLAYING = new Crestron.Logos.SplusObjects.DigitalOutput( PLAYER_PLAYING__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PLAYER_PLAYING__DigitalOutput__, PLAYER_PLAYING );
             
-            PLAYER_PAUSED = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, PLAYER_PAUSED );
+            PLAYER_PAUSED = new Crestron.Logos.SplusObjects.DigitalOutput( PLAYER_PAUSED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PLAYER_PAUSED__DigitalOutput__, PLAYER_PAUSED );
             
-            PLAYER_STOPPED = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, PLAYER_STOPPED );
+            PLAYER_STOPPED = new Crestron.Logos.SplusObjects.DigitalOutput( PLAYER_STOPPED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PLAYER_STOPPED__DigitalOutput__, PLAYER_STOPPED );
             
             // Analog outputs take indices 0 to 9. Each count output directly follows the value it
             // bounds: title and title count, chapter and chapter count, and so on.
-            PLAYER_POSITION = new Crestron.Logos.SplusObjects.AnalogOutput( 0, this );
-            m_AnalogOutputList.Add( 0, PLAYER_POSITION );
+            PLAYER_POSITION = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_POSITION__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_POSITION__AnalogSerialOutput__, PLAYER_POSITION );
             
-            PLAYER_DURATION = new Crestron.Logos.SplusObjects.AnalogOutput( 1, this );
-            m_AnalogOutputList.Add( 1, PLAYER_DURATION );
+            PLAYER_DURATION = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_DURATION__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_DURATION__AnalogSerialOutput__, PLAYER_DURATION );
             
-            PLAYER_TITLE = new Crestron.Logos.SplusObjects.AnalogOutput( 2, this );
-            m_AnalogOutputList.Add( 2, PLAYER_TITLE );
+            PLAYER_TITLE = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_TITLE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_TITLE__AnalogSerialOutput__, PLAYER_TITLE );
             
             // The title count sits at the index right after the title, and the chapter, audio and
             // subpicture pairs follow the same value-then-count layout.
-            PLAYER_TITLE_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 3, this );
-            m_AnalogOutputList.Add( 3, PLAYER_TITLE_COUNT );
+            PLAYER_TITLE_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_TITLE_COUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_TITLE_COUNT__AnalogSerialOutput__, PLAYER_TITLE_COUNT );
             
-            PLAYER_CHAPTER = new Crestron.Logos.SplusObjects.AnalogOutput( 4, this );
-            m_AnalogOutputList.Add( 4, PLAYER_CHAPTER );
+            PLAYER_CHAPTER = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_CHAPTER__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_CHAPTER__AnalogSerialOutput__, PLAYER_CHAPTER );
             
-            PLAYER_CHAPTER_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 5, this );
-            m_AnalogOutputList.Add( 5, PLAYER_CHAPTER_COUNT );
+            PLAYER_CHAPTER_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_CHAPTER_COUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_CHAPTER_COUNT__AnalogSerialOutput__, PLAYER_CHAPTER_COUNT );
             
-            PLAYER_AUDIO = new Crestron.Logos.SplusObjects.AnalogOutput( 6, this );
-            m_AnalogOutputList.Add( 6, PLAYER_AUDIO );
+            PLAYER_AUDIO = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_AUDIO__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_AUDIO__AnalogSerialOutput__, PLAYER_AUDIO );
             
-            PLAYER_AUDIO_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 7, this );
-            m_AnalogOutputList.Add( 7, PLAYER_AUDIO_COUNT );
+            PLAYER_AUDIO_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_AUDIO_COUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_AUDIO_COUNT__AnalogSerialOutput__, PLAYER_AUDIO_COUNT );
             
-            PLAYER_SUBPICTURE = new Crestron.Logos.SplusObjects.AnalogOutput( 8, this );
-            m_AnalogOutputList.Add( 8, PLAYER_SUBPICTURE );
+            PLAYER_SUBPICTURE = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_SUBPICTURE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_SUBPICTURE__AnalogSerialOutput__, PLAYER_SUBPICTURE );
             
-            PLAYER_SUBPICTURE_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 9, this );
-            m_AnalogOutputList.Add( 9, PLAYER_SUBPICTURE_COUNT );
+            PLAYER_SUBPICTURE_COUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PLAYER_SUBPICTURE_COUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PLAYER_SUBPICTURE_COUNT__AnalogSerialOutput__, PLAYER_SUBPICTURE_COUNT );
             
             // String outputs start at 10 because indices 0 to 9 are taken by the analog outputs
             // above. The shared "AnalogSerialOutput" naming of the later constants shows that
             // analog and string outputs share one numbering space, so these two ranges must not
             // overlap.
-            SELECTED_VIEW = new Crestron.Logos.SplusObjects.StringOutput( 10, this );
-            m_StringOutputList.Add( 10, SELECTED_VIEW );
+            SELECTED_VIEW = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_VIEW__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_VIEW__AnalogSerialOutput__, SELECTED_VIEW );
             
-            SELECTED_SERIES = new Crestron.Logos.SplusObjects.StringOutput( 11, this );
-            m_StringOutputList.Add( 11, SELECTED_SERIES );
+            SELECTED_SERIES = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES__AnalogSerialOutput__, SELECTED_SERIES );
             
-            SELECTED_SERIES_TITLE = new Crestron.Logos.SplusObjects.StringOutput( 12, this );
-            m_StringOutputList.Add( 12, SELECTED_SERIES_TITLE );
+            SELECTED_SERIES_TITLE = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_TITLE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_TITLE__AnalogSerialOutput__, SELECTED_SERIES_TITLE );
             
-            SELECTED_SERIES_ART = new Crestron.Logos.SplusObjects.StringOutput( 13, this );
-            m_StringOutputList.Add( 13, SELECTED_SERIES_ART );
+            SELECTED_SERIES_ART = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_ART__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_ART__AnalogSerialOutput__, SELECTED_SERIES_ART );
             
-            SELECTED_SERIES_ARTURL = new Crestron.Logos.SplusObjects.StringOutput( 14, this );
-            m_StringOutputList.Add( 14, SELECTED_SERIES_ARTURL );
+            SELECTED_SERIES_ARTURL = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_ARTURL__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_ARTURL__AnalogSerialOutput__, SELECTED_SERIES_ARTURL );
             
-            SELECTED_SERIES_DESCRIPTION = new Crestron.Logos.SplusObjects.StringOutput( 15, this );
-            m_StringOutputList.Add( 15, SELECTED_SERIES_DESCRIPTION );
+            SELECTED_SERIES_DESCRIPTION = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_DESCRIPTION__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_DESCRIPTION__AnalogSerialOutput__, SELECTED_SERIES_DESCRIPTION );
             
-            SELECTED_SERIES_ASPECTRATIO = new Crestron.Logos.SplusObjects.StringOutput( 16, this );
-            m_StringOutputList.Add( 16, SELECTED_SERIES_ASPECTRATIO );
+            SELECTED_SERIES_ASPECTRATIO = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_ASPECTRATIO__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_ASPECTRATIO__AnalogSerialOutput__, SELECTED_SERIES_ASPECTRATIO );
             
-            SELECTED_SERIES_AUDIENCERATING = new Crestron.Logos.SplusObjects.StringOutput( 17, this );
-            m_StringOutputList.Add( 17, SELECTED_SERIES_AUDIENCERATING );
+            SELECTED_SERIES_AUDIENCERATING = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_AUDIENCERATING__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_AUDIENCERATING__AnalogSerialOutput__, SELECTED_SERIES_AUDIENCERATING );
             
-            SELECTED_SERIES_RELEASEDATE = new Crestron.Logos.SplusObjects.StringOutput( 18, this );
-            m_StringOutputList.Add( 18, SELECTED_SERIES_RELEASEDATE );
+            SELECTED_SERIES_RELEASEDATE = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_RELEASEDATE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_RELEASEDATE__AnalogSerialOutput__, SELECTED_SERIES_RELEASEDATE );
             
-            SELECTED_SERIES_RUNNINGTIME = new Crestron.Logos.SplusObjects.StringOutput( 19, this );
-            m_StringOutputList.Add( 19, SELECTED_SERIES_RUNNINGTIME );
+            SELECTED_SERIES_RUNNINGTIME = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_RUNNINGTIME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_RUNNINGTIME__AnalogSerialOutput__, SELECTED_SERIES_RUNNINGTIME );
             
-            SELECTED_SERIES_SEASONS = new Crestron.Logos.SplusObjects.StringOutput( 20, this );
-            m_StringOutputList.Add( 20, SELECTED_SERIES_SEASONS );
+            SELECTED_SERIES_SEASONS = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_SEASONS__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_SEASONS__AnalogSerialOutput__, SELECTED_SERIES_SEASONS );
             
-            SELECTED_SERIES_EPISODECOUNT = new Crestron.Logos.SplusObjects.StringOutput( 21, this );
-            m_StringOutputList.Add( 21, SELECTED_SERIES_EPISODECOUNT );
+            SELECTED_SERIES_EPISODECOUNT = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_EPISODECOUNT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_EPISODECOUNT__AnalogSerialOutput__, SELECTED_SERIES_EPISODECOUNT );
             
-            SELECTED_SERIES_PROGRAMCOUNT = new Crestron.Logos.SplusObjects.StringOutput( 22, this );
-            m_StringOutputList.Add( 22, SELECTED_SERIES_PROGRAMCOUNT );
+            SELECTED_SERIES_PROGRAMCOUNT = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_PROGRAMCOUNT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_PROGRAMCOUNT__AnalogSerialOutput__, SELECTED_SERIES_PROGRAMCOUNT );
             
-            SELECTED_SERIES_GENRES = new Crestron.Logos.SplusObjects.StringOutput( 23, this );
-            m_StringOutputList.Add( 23, SELECTED_SERIES_GENRES );
+            SELECTED_SERIES_GENRES = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_GENRES__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_GENRES__AnalogSerialOutput__, SELECTED_SERIES_GENRES );
             
-            SELECTED_SERIES_ACTORS = new Crestron.Logos.SplusObjects.StringOutput( 24, this );
-            m_StringOutputList.Add( 24, SELECTED_SERIES_ACTORS );
+            SELECTED_SERIES_ACTORS = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_SERIES_ACTORS__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_SERIES_ACTORS__AnalogSerialOutput__, SELECTED_SERIES_ACTORS );
             
-            // Episode outputs follow the series block, which uses indices 11 to 24. The literal
-            // numbering ends at 33, and named constants take over from the season output onward.
-            SELECTED_EPISODE = new Crestron.Logos.SplusObjects.StringOutput( 25, this );
-            m_StringOutputList.Add( 25, SELECTED_EPISODE );
+            // Episode outputs follow the series block, which uses indices 11 to 24.
+            SELECTED_EPISODE = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE__AnalogSerialOutput__, SELECTED_EPISODE );
             
-            SELECTED_EPISODE_TITLE = new Crestron.Logos.SplusObjects.StringOutput( 26, this );
-            m_StringOutputList.Add( 26, SELECTED_EPISODE_TITLE );
+            SELECTED_EPISODE_TITLE = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_TITLE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_TITLE__AnalogSerialOutput__, SELECTED_EPISODE_TITLE );
             
-            SELECTED_EPISODE_ART = new Crestron.Logos.SplusObjects.StringOutput( 27, this );
-            m_StringOutputList.Add( 27, SELECTED_EPISODE_ART );
+            SELECTED_EPISODE_ART = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_ART__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_ART__AnalogSerialOutput__, SELECTED_EPISODE_ART );
             
-            SELECTED_EPISODE_ARTURL = new Crestron.Logos.SplusObjects.StringOutput( 28, this );
-            m_StringOutputList.Add( 28, SELECTED_EPISODE_ARTURL );
+            SELECTED_EPISODE_ARTURL = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_ARTURL__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_ARTURL__AnalogSerialOutput__, SELECTED_EPISODE_ARTURL );
             
-            SELECTED_EPISODE_ASPECTRATIO_DISC = new Crestron.Logos.SplusObjects.StringOutput( 29, this );
-            m_StringOutputList.Add( 29, SELECTED_EPISODE_ASPECTRATIO_DISC );
+            SELECTED_EPISODE_ASPECTRATIO_DISC = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_ASPECTRATIO_DISC__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_ASPECTRATIO_DISC__AnalogSerialOutput__, SELECTED_EPISODE_ASPECTRATIO_DISC );
             
-            SELECTED_EPISODE_ASPECTRATIO_VIDEO = new Crestron.Logos.SplusObjects.StringOutput( 30, this );
-            m_StringOutputList.Add( 30, SELECTED_EPISODE_ASPECTRATIO_VIDEO );
+            SELECTED_EPISODE_ASPECTRATIO_VIDEO = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_ASPECTRATIO_VIDEO__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_ASPECTRATIO_VIDEO__AnalogSerialOutput__, SELECTED_EPISODE_ASPECTRATIO_VIDEO );
             
-            SELECTED_EPISODE_AUDIENCERATING = new Crestron.Logos.SplusObjects.StringOutput( 31, this );
-            m_StringOutputList.Add( 31, SELECTED_EPISODE_AUDIENCERATING );
+            SELECTED_EPISODE_AUDIENCERATING = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_AUDIENCERATING__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_AUDIENCERATING__AnalogSerialOutput__, SELECTED_EPISODE_AUDIENCERATING );
             
-            SELECTED_EPISODE_RELEASEDATE = new Crestron.Logos.SplusObjects.StringOutput( 32, this );
-            m_StringOutputList.Add( 32, SELECTED_EPISODE_RELEASEDATE );
+            SELECTED_EPISODE_RELEASEDATE = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_RELEASEDATE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_RELEASEDATE__AnalogSerialOutput__, SELECTED_EPISODE_RELEASEDATE );
             
-            SELECTED_EPISODE_RUNNINGTIME = new Crestron.Logos.SplusObjects.StringOutput( 33, this );
-            m_StringOutputList.Add( 33, SELECTED_EPISODE_RUNNINGTIME );
+            SELECTED_EPISODE_RUNNINGTIME = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_RUNNINGTIME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SELECTED_EPISODE_RUNNINGTIME__AnalogSerialOutput__, SELECTED_EPISODE_RUNNINGTIME );
             
-            // From this output on, the index comes from named constants instead of literal
-            // numbers. The key passed to the list must always equal the index given to the
-            // constructor, or the output is looked up under a different slot than the one it
-            // drives.
             SELECTED_EPISODE_SEASON = new Crestron.Logos.SplusObjects.StringOutput( SELECTED_EPISODE_SEASON__AnalogSerialOutput__, this );
             m_StringOutputList.Add( SELECTED_EPISODE_SEASON__AnalogSerialOutput__, SELECTED_EPISODE_SEASON );
             
@@ -443,11 +438,11 @@ namespace UserModule_FENMEMEX
             // constructor index. The server address and serial number are read from here when
             // connections and commands are built, so renumbering them breaks the binding to the
             // configured values.
-            SERVER_IP_ADDRESS = new Crestron.Logos.SplusObjects.StringParameter( 10, this );
-            m_ParameterList.Add( 10, SERVER_IP_ADDRESS );
+            SERVER_IP_ADDRESS = new Crestron.Logos.SplusObjects.StringParameter( SERVER_IP_ADDRESS__Parameter__, this );
+            m_ParameterList.Add( SERVER_IP_ADDRESS__Parameter__, SERVER_IP_ADDRESS );
             
-            PLAYER_SW_SERIAL_NO = new Crestron.Logos.SplusObjects.StringParameter( 11, this );
-            m_ParameterList.Add( 11, PLAYER_SW_SERIAL_NO );
+            PLAYER_SW_SERIAL_NO = new Crestron.Logos.SplusObjects.StringParameter( PLAYER_SW_SERIAL_NO__Parameter__, this );
+            m_ParameterList.Add( PLAYER_SW_SERIAL_NO__Parameter__, PLAYER_SW_SERIAL_NO );
             
             
             // The wait callback is created before any push handler is registered, so a button
