@@ -457,7 +457,7 @@ namespace UserModule_FENMEMEX
                     // LEFTSTR with length 1 drops that "=", leaving the sender and key in __p__.
                     // What stays in __fb__ after the "=" becomes the value. For a line
                     // "X/Position=42", __p__ gets "X/Position" and __v__ gets "42".
-                    __p__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "=" , __fb__ ) , (int)( 1 ) )  ) ; 
+                    __p__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "=" , __fb__ ) , 1 )  ) ; 
                     __context__.SourceCodeLine = 1017;
                     __v__  .UpdateValue ( __fb__  ) ; 
                     __context__.SourceCodeLine = 1018;
@@ -465,7 +465,7 @@ namespace UserModule_FENMEMEX
                     // "/", is the sender __t__ (a serial number or "Server"), and __p__ is left
                     // holding the key that followed the "/". The order matters because __p__ must
                     // be cut before __t__ is taken from it.
-                    __t__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "/" , __p__ ) , (int)( 1 ) )  ) ; 
+                    __t__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "/" , __p__ ) , 1 )  ) ; 
                     __context__.SourceCodeLine = 1019;
                     PROCESSFEEDBACK ( __context__ , __t__ , __p__ , __v__ ) ; 
                     } 

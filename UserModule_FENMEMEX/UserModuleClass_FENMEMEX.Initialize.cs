@@ -11,7 +11,7 @@ namespace UserModule_FENMEMEX
             // The host-name resolver is installed before any socket client is created, so that
             // every connection made later by this module resolves its server name through a socket
             // owned by this object.
-            Crestron.SimplSharp.InitialParametersClass.ResolveHostName = new Crestron.SimplSharp.InitialParametersClass.ResolveHostNameFunctionDelegate ( hostResolver.ResolveHostName ); 
+            Crestron.SimplSharp.InitialParametersClass.ResolveHostName = hostResolver.ResolveHostName;
             // The NVRAM holder is created first, because it is bound to this object and filled in
             // only at the end of initialization.
             _SplusNVRAM = new SplusNVRAM( this );
@@ -488,25 +488,25 @@ namespace UserModule_FENMEMEX
             // This is the last button handler. Socket handlers follow, so every input is live
             // before any socket event can be wired.
             KEYPAD_9.OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( KEYPAD_9_OnPush_33, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPAGENT ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketConnect_34, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPAGENT ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketDisconnect_35, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPAGENT ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketReceive_36, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPAGENT ).OnSocketStatus.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketStatus_37, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketConnect_38, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketReceive_39, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPFEEDBACK ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketDisconnect_52, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketConnect_40, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketReceive_41, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDSERIES ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketDisconnect_42, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDEPISODE ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketConnect_43, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDEPISODE ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketReceive_44, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_SELECTEDEPISODE ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketDisconnect_45, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERMEDIUM ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketConnect_46, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERMEDIUM ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketReceive_47, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERMEDIUM ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketDisconnect_48, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERPROGRAM ).OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketConnect_49, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERPROGRAM ).OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketReceive_50, false ) );
-            ( (Crestron.Logos.SplusObjects.SocketInfo)TCPMETAFETCH_PLAYERPROGRAM ).OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketDisconnect_51, false ) );
+            TCPAGENT.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketConnect_34, false ) );
+            TCPAGENT.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketDisconnect_35, false ) );
+            TCPAGENT.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketReceive_36, false ) );
+            TCPAGENT.OnSocketStatus.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPAGENT_OnSocketStatus_37, false ) );
+            TCPFEEDBACK.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketConnect_38, false ) );
+            TCPFEEDBACK.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketReceive_39, false ) );
+            TCPFEEDBACK.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPFEEDBACK_OnSocketDisconnect_52, false ) );
+            TCPMETAFETCH_SELECTEDSERIES.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketConnect_40, false ) );
+            TCPMETAFETCH_SELECTEDSERIES.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketReceive_41, false ) );
+            TCPMETAFETCH_SELECTEDSERIES.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDSERIES_OnSocketDisconnect_42, false ) );
+            TCPMETAFETCH_SELECTEDEPISODE.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketConnect_43, false ) );
+            TCPMETAFETCH_SELECTEDEPISODE.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketReceive_44, false ) );
+            TCPMETAFETCH_SELECTEDEPISODE.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_SELECTEDEPISODE_OnSocketDisconnect_45, false ) );
+            TCPMETAFETCH_PLAYERMEDIUM.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketConnect_46, false ) );
+            TCPMETAFETCH_PLAYERMEDIUM.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketReceive_47, false ) );
+            TCPMETAFETCH_PLAYERMEDIUM.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERMEDIUM_OnSocketDisconnect_48, false ) );
+            TCPMETAFETCH_PLAYERPROGRAM.OnSocketConnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketConnect_49, false ) );
+            TCPMETAFETCH_PLAYERPROGRAM.OnSocketReceive.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketReceive_50, false ) );
+            TCPMETAFETCH_PLAYERPROGRAM.OnSocketDisconnect.Add( new Crestron.Logos.SplusObjects.SocketHandlerWrapper( TCPMETAFETCH_PLAYERPROGRAM_OnSocketDisconnect_51, false ) );
             
             // Custom NVRAM attributes are filled only after all signals, sockets and handlers
             // exist. NVRAM is exposed on the next line only once that population is done.

@@ -103,7 +103,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 426;
             // Only the inner text of Categories is kept. The loop below consumes this working
             // copy, and the caller's XML is left as it is.
-            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, ( CrestronString )"Categories")  )  ; 
+            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, "Categories")  )  ; 
             __context__.SourceCodeLine = 428;
             // Each pass strips one "</category>" from TEMPXML. That guarantees the loop ends, and
             // it runs once per closing tag. This check matches case exactly.
@@ -112,7 +112,7 @@ namespace UserModule_FENMEMEX
                 __context__.SourceCodeLine = 429;
                 // Always reads the first category left in TEMPXML, because earlier ones have
                 // already been removed by the step at the end of the loop.
-                INDIVCATEGORYXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, ( CrestronString )"category")  )  ; 
+                INDIVCATEGORYXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, "category")  )  ; 
                 
                 __context__.SourceCodeLine = 431;
                 // A separator is added only once the list has content, so "A, B, C" never gets a
@@ -161,14 +161,14 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 448;
             TEMPLIST  .UpdateValue ( ""  )  ; 
             __context__.SourceCodeLine = 449;
-            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, ( CrestronString )"Genres")  )  ; 
+            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, "Genres")  )  ; 
             __context__.SourceCodeLine = 451;
             // Each pass removes one "</genre>" below, so the loop runs once per closing tag and
             // always ends.
             while ( Functions.TestForTrue ( Functions.Find( "</genre>" , TEMPXML ) ) ) 
                 { 
                 __context__.SourceCodeLine = 452;
-                INDIVCATEGORYXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, ( CrestronString )"genre")  )  ; 
+                INDIVCATEGORYXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, "genre")  )  ; 
                 
                 __context__.SourceCodeLine = 454;
                 if ( ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( TEMPLIST ) > 0 ) ) ) ) 
@@ -216,7 +216,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 471;
             TEMPLIST  .UpdateValue ( ""  )  ; 
             __context__.SourceCodeLine = 472;
-            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, ( CrestronString )"Participants")  )  ; 
+            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, "Participants")  )  ; 
             __context__.SourceCodeLine = 474;
             while ( Functions.TestForTrue ( Functions.Find( "</participant>" , TEMPXML ) ) ) 
                 { 
@@ -226,7 +226,7 @@ namespace UserModule_FENMEMEX
                 // The attributes are then read from the removed chunk.
                 PERSONXML  .UpdateValue ( Functions.Remove ( "</participant>" , TEMPXML )  )  ; 
                 __context__.SourceCodeLine = 476;
-                KIND  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, ( CrestronString )"kind")  )  ; 
+                KIND  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, "kind")  )  ; 
                 
                 __context__.SourceCodeLine = 477;
                 // The comparison is against the exact value "Actor". An entry with no kind
@@ -236,7 +236,7 @@ namespace UserModule_FENMEMEX
                     __context__.SourceCodeLine = 478;
                     // PERSONXML is reused to hold the display name. It no longer holds the chunk
                     // after this line.
-                    PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, ( CrestronString )"display")  )  ; 
+                    PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, "display")  )  ; 
                     
                     __context__.SourceCodeLine = 480;
                     if ( ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( TEMPLIST ) > 0 ) ) ) ) 
@@ -281,7 +281,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 496;
             TEMPLIST  .UpdateValue ( ""  )  ; 
             __context__.SourceCodeLine = 497;
-            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, ( CrestronString )"Participants")  )  ; 
+            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, "Participants")  )  ; 
             __context__.SourceCodeLine = 499;
             while ( Functions.TestForTrue ( Functions.Find( "</participant>" , TEMPXML ) ) ) 
                 { 
@@ -290,13 +290,13 @@ namespace UserModule_FENMEMEX
                 // and the loop always ends.
                 PERSONXML  .UpdateValue ( Functions.Remove ( "</participant>" , TEMPXML )  )  ; 
                 __context__.SourceCodeLine = 501;
-                KIND  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, ( CrestronString )"kind")  )  ; 
+                KIND  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, "kind")  )  ; 
                 __context__.SourceCodeLine = 502;
                 if ( ( Functions.TestForTrue ( Functions.BoolToInt ( KIND  == "Director" ) ) ) ) 
                     { 
                     __context__.SourceCodeLine = 503;
                     // The display name replaces the chunk in PERSONXML before it is appended.
-                    PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, ( CrestronString )"display")  )  ; 
+                    PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, "display")  )  ; 
                     
                     __context__.SourceCodeLine = 505;
                     if ( ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( TEMPLIST ) > 0 ) ) ) ) 
@@ -339,7 +339,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 521;
             TEMPLIST  .UpdateValue ( ""  )  ; 
             __context__.SourceCodeLine = 522;
-            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, ( CrestronString )"Actors")  )  ; 
+            TEMPXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , XML, "Actors")  )  ; 
             __context__.SourceCodeLine = 524;
             while ( Functions.TestForTrue ( Functions.Find( "</actor>" , TEMPXML ) ) ) 
                 { 
@@ -350,7 +350,7 @@ namespace UserModule_FENMEMEX
                 __context__.SourceCodeLine = 526;
                 // An actor without a display attribute adds an empty name. After the first entry
                 // this shows up as a bare ", " in the list.
-                PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, ( CrestronString )"display")  )  ; 
+                PERSONXML  .UpdateValue ( EXTRACTXMLATTRIBUTE (  __context__ , PERSONXML, "display")  )  ; 
                 
                 __context__.SourceCodeLine = 528;
                 if ( ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( TEMPLIST ) > 0 ) ) ) ) 

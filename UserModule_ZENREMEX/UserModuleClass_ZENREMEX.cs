@@ -322,7 +322,7 @@ namespace UserModule_ZENREMEX
                 __context__.SourceCodeLine = 213;
                 // This string must match a branch in BUILDCOMMAND exactly, or only the base
                 // control path is requested.
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Menu" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Menu" ) ; 
                 
                 
             }
@@ -340,7 +340,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 214;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Enter" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Enter" ) ; 
                 
                 
             }
@@ -358,7 +358,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 215;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Cancel" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Cancel" ) ; 
                 
                 
             }
@@ -376,7 +376,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 216;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Cursor_Up" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Cursor_Up" ) ; 
                 
                 
             }
@@ -394,7 +394,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 217;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Cursor_Down" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Cursor_Down" ) ; 
                 
                 
             }
@@ -412,7 +412,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 218;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Cursor_Left" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Cursor_Left" ) ; 
                 
                 
             }
@@ -430,7 +430,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 219;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Cursor_Right" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Cursor_Right" ) ; 
                 
                 
             }
@@ -448,7 +448,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 220;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Page_Up" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Page_Up" ) ; 
                 
                 
             }
@@ -466,7 +466,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 221;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Page_Down" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Page_Down" ) ; 
                 
                 
             }
@@ -484,7 +484,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 222;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Play" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Play" ) ; 
                 
                 
             }
@@ -502,7 +502,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 223;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Pause" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Pause" ) ; 
                 
                 
             }
@@ -520,7 +520,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 224;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Stop" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Stop" ) ; 
                 
                 
             }
@@ -538,7 +538,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 225;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Record" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Record" ) ; 
                 
                 
             }
@@ -556,7 +556,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 226;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Previous" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Previous" ) ; 
                 
                 
             }
@@ -574,7 +574,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 227;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Rewind" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Rewind" ) ; 
                 
                 
             }
@@ -592,7 +592,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 228;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_FastForward" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_FastForward" ) ; 
                 
                 
             }
@@ -610,7 +610,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 229;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Transport_Next" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Transport_Next" ) ; 
                 
                 
             }
@@ -628,7 +628,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 230;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Detail_Toggle" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Detail_Toggle" ) ; 
                 
                 
             }
@@ -646,7 +646,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 231;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"OpenDialog_Sort" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "OpenDialog_Sort" ) ; 
                 
                 
             }
@@ -664,7 +664,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 232;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"OpenDialog_Filter" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "OpenDialog_Filter" ) ; 
                 
                 
             }
@@ -682,7 +682,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 233;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"OpenDialog_LetterJump" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "OpenDialog_LetterJump" ) ; 
                 
                 
             }
@@ -700,7 +700,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 234;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"OpenDialog_Disc" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "OpenDialog_Disc" ) ; 
                 
                 
             }
@@ -718,7 +718,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 235;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Next_Audio" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Next_Audio" ) ; 
                 
                 
             }
@@ -736,7 +736,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 236;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Next_Subpicture" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Next_Subpicture" ) ; 
                 
                 
             }
@@ -754,7 +754,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 237;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_0" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_0" ) ; 
                 
                 
             }
@@ -772,7 +772,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 238;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_1" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_1" ) ; 
                 
                 
             }
@@ -790,7 +790,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 239;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_2" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_2" ) ; 
                 
                 
             }
@@ -808,7 +808,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 240;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_3" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_3" ) ; 
                 
                 
             }
@@ -826,7 +826,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 241;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_4" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_4" ) ; 
                 
                 
             }
@@ -844,7 +844,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 242;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_5" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_5" ) ; 
                 
                 
             }
@@ -862,7 +862,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 243;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_6" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_6" ) ; 
                 
                 
             }
@@ -880,7 +880,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 244;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_7" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_7" ) ; 
                 
                 
             }
@@ -898,7 +898,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 245;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_8" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_8" ) ; 
                 
                 
             }
@@ -916,7 +916,7 @@ namespace UserModule_ZENREMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 246;
-                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, ( CrestronString )"Keypad_9" ) ; 
+                PERFORM ( __context__ , SERVER_IP_ADDRESS, PLAYER_SW_SERIAL_NO, "Keypad_9" ) ; 
                 
                 
             }
