@@ -24,7 +24,7 @@ namespace UserModule_FENMEMEX
                 // again on the next connect.
                 __LocalWait__.RemoveFromList();
                 
-                short __b__ = 0;
+                short RESULT = 0;
                 CrestronString __SPLS_TMPVAR__EXTCALL_4__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
                 
                 
@@ -33,11 +33,11 @@ namespace UserModule_FENMEMEX
                 // this connection.
                 __SPLS_TMPVAR__EXTCALL_4__  .UpdateValue ( PLAYER_SW_SERIAL_NO + "\r\n"  ) ; 
                 __context__.SourceCodeLine = 989;
-                __b__ = (short)( Functions.SocketSend( TCPFEEDBACK , __SPLS_TMPVAR__EXTCALL_4__ ) ) ; 
+                RESULT = (short)( Functions.SocketSend( TCPFEEDBACK , __SPLS_TMPVAR__EXTCALL_4__ ) ) ; 
                 __context__.SourceCodeLine = 990;
                 // SocketSend returns a negative value on failure. Only that case is reported;
                 // there is no retry.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
                     { 
                     __context__.SourceCodeLine = 991;
                     Print( "ERROR: Failed to send! (TcpFeedback)\r\n" ) ; 
@@ -292,13 +292,13 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        short __b__ = 0;
+        short RESULT = 0;
         
         
         __context__.SourceCodeLine = 948;
-        __b__ = (short)( Functions.SocketSend( TCPAGENT , DATATOSEND ) ) ; 
+        RESULT = (short)( Functions.SocketSend( TCPAGENT , DATATOSEND ) ) ; 
         __context__.SourceCodeLine = 949;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
             { 
             __context__.SourceCodeLine = 950;
             Print( "ERROR: Failed to send! (TcpAgent)\r\n" ) ; 
@@ -307,11 +307,11 @@ namespace UserModule_FENMEMEX
         __context__.SourceCodeLine = 956;
         // The disconnect is attempted even if the send failed, so a failed send never leaves the
         // socket open.
-        __b__ = (short)( Functions.SocketDisconnectClient( TCPAGENT ) ) ; 
+        RESULT = (short)( Functions.SocketDisconnectClient( TCPAGENT ) ) ; 
         __context__.SourceCodeLine = 957;
         // Here a nonzero result means failure. That differs from SocketSend, where only a negative
         // result counts as failure.
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __b__ != 0 ))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RESULT != 0 ))  ) ) 
             { 
             __context__.SourceCodeLine = 958;
             Print( "ERROR: Failed to disconnect! (TcpAgent)\r\n" ) ; 
@@ -412,12 +412,12 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        // __fb__ holds at most 1024 characters and __p__ and __v__ at most 256. Longer lines or
-        // values are limited to those sizes when assigned. __t__ holds 20.
-        CrestronString __fb__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
-        CrestronString __p__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
-        CrestronString __v__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
-        CrestronString __t__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 20, this );
+        // LINE holds at most 1024 characters and KEY and VALUE at most 256. Longer lines or
+        // values are limited to those sizes when assigned. FROM holds 20.
+        CrestronString LINE = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+        CrestronString KEY = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString VALUE = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString FROM = new CrestronString( CrestronStringEncoding.eEncodingASCII, 20, this );
         
             __context__.SourceCodeLine = 1002;
             // A do/while is used so at least one pass runs even if this event fires with nothing
@@ -427,47 +427,47 @@ namespace UserModule_FENMEMEX
                 __context__.SourceCodeLine = 1004;
                 // Takes one CRLF-terminated line out of the receive buffer, and the CRLF goes with
                 // it. When no CRLF is left, Remove yields empty and the branch below runs.
-                __fb__  .UpdateValue ( Functions.Remove ( "\r\n"  , TCPFEEDBACK . SocketRxBuf )  ) ; 
+                LINE  .UpdateValue ( Functions.Remove ( "\r\n"  , TCPFEEDBACK . SocketRxBuf )  ) ; 
                 __context__.SourceCodeLine = 1007;
                 // Whatever is left with no CRLF is treated as one whole line, and the buffer is
                 // emptied. Without this the do/while would find the buffer never empty and would
                 // spin forever on a partial line. A line split across two receive events is
                 // therefore parsed in two pieces and logged as a parse error.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__fb__ == ""))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (LINE == ""))  ) ) 
                     { 
                     __context__.SourceCodeLine = 1008;
-                    __fb__  .UpdateValue ( TCPFEEDBACK . SocketRxBuf  ) ; 
+                    LINE  .UpdateValue ( TCPFEEDBACK . SocketRxBuf  ) ; 
                     __context__.SourceCodeLine = 1009;
                     TCPFEEDBACK . SocketRxBuf  .UpdateValue ( ""  ) ; 
                     __context__.SourceCodeLine = 1010;
-                    Print( "Warning: Parse error on feedback data... ({0})\r\n" , __fb__ ) ; 
+                    Print( "Warning: Parse error on feedback data... ({0})\r\n" , LINE ) ; 
                     } 
                 
                 __context__.SourceCodeLine = 1013;
                 // Trimming happens after the no-CRLF fallback, so the fallback text is trimmed too
                 // before the empty check.
-                __fb__  .UpdateValue ( TRIM ( __context__ , __fb__ )  ) ; 
+                LINE  .UpdateValue ( TRIM ( __context__ , LINE )  ) ; 
                 __context__.SourceCodeLine = 1014;
                 // Lines that are only whitespace are skipped, so blank keep-alive or spacer lines
                 // never reach PROCESSFEEDBACK.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__fb__ != ""))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (LINE != ""))  ) ) 
                     { 
                     __context__.SourceCodeLine = 1016;
-                    // Remove cuts the text up to and including the first "=" out of __fb__, and
-                    // LEFTSTR with length 1 drops that "=", leaving the sender and key in __p__.
-                    // What stays in __fb__ after the "=" becomes the value. For a line
-                    // "X/Position=42", __p__ gets "X/Position" and __v__ gets "42".
-                    __p__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "=" , __fb__ ) , 1 )  ) ; 
+                    // Remove cuts the text up to and including the first "=" out of LINE, and
+                    // LEFTSTR with length 1 drops that "=", leaving the sender and key in KEY.
+                    // What stays in LINE after the "=" becomes the value. For a line
+                    // "X/Position=42", KEY gets "X/Position" and VALUE gets "42".
+                    KEY  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "=" , LINE ) , 1 )  ) ; 
                     __context__.SourceCodeLine = 1017;
-                    __v__  .UpdateValue ( __fb__  ) ; 
+                    VALUE  .UpdateValue ( LINE  ) ; 
                     __context__.SourceCodeLine = 1018;
-                    // The same cut is applied to __p__ at the first "/". That text, without its
-                    // "/", is the sender __t__ (a serial number or "Server"), and __p__ is left
-                    // holding the key that followed the "/". The order matters because __p__ must
-                    // be cut before __t__ is taken from it.
-                    __t__  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "/" , __p__ ) , 1 )  ) ; 
+                    // The same cut is applied to KEY at the first "/". That text, without its
+                    // "/", is the sender FROM (a serial number or "Server"), and KEY is left
+                    // holding the key that followed the "/". The order matters because KEY must
+                    // be cut before FROM is taken from it.
+                    FROM  .UpdateValue ( LEFTSTR ( __context__ , Functions.Remove ( "/" , KEY ) , 1 )  ) ; 
                     __context__.SourceCodeLine = 1019;
-                    PROCESSFEEDBACK ( __context__ , __t__ , __p__ , __v__ ) ; 
+                    PROCESSFEEDBACK ( __context__ , FROM , KEY , VALUE ) ; 
                     } 
                 
                 } 
@@ -519,18 +519,18 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        short __b__ = 0;
+        short RESULT = 0;
         // The request text is limited to 256 characters, and a longer request built from the URL
         // is held only up to that size.
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString REQUEST = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1033;
-        __h__  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_SELECTEDSERIES )  ) ; 
+        REQUEST  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_SELECTEDSERIES )  ) ; 
         __context__.SourceCodeLine = 1034;
-        __b__ = (short)( Functions.SocketSend( TCPMETAFETCH_SELECTEDSERIES , __h__ ) ) ; 
+        RESULT = (short)( Functions.SocketSend( TCPMETAFETCH_SELECTEDSERIES , REQUEST ) ) ; 
         __context__.SourceCodeLine = 1035;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
             { 
             __context__.SourceCodeLine = 1036;
             Print( "ERROR: Failed to send! (TcpMetaFetch_SelectedSeries)\r\n" ) ; 
@@ -597,16 +597,16 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        short RESULT = 0;
+        CrestronString REQUEST = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1056;
-        __h__  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_SELECTEDEPISODE )  ) ; 
+        REQUEST  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_SELECTEDEPISODE )  ) ; 
         __context__.SourceCodeLine = 1057;
-        __b__ = (short)( Functions.SocketSend( TCPMETAFETCH_SELECTEDEPISODE , __h__ ) ) ; 
+        RESULT = (short)( Functions.SocketSend( TCPMETAFETCH_SELECTEDEPISODE , REQUEST ) ) ; 
         __context__.SourceCodeLine = 1058;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
             { 
             __context__.SourceCodeLine = 1059;
             Print( "ERROR: Failed to send! (TcpMetaFetch_SelectedEpisode)\r\n" ) ; 
@@ -671,16 +671,16 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        short RESULT = 0;
+        CrestronString REQUEST = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1079;
-        __h__  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_PLAYERMEDIUM )  ) ; 
+        REQUEST  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_PLAYERMEDIUM )  ) ; 
         __context__.SourceCodeLine = 1080;
-        __b__ = (short)( Functions.SocketSend( TCPMETAFETCH_PLAYERMEDIUM , __h__ ) ) ; 
+        RESULT = (short)( Functions.SocketSend( TCPMETAFETCH_PLAYERMEDIUM , REQUEST ) ) ; 
         __context__.SourceCodeLine = 1081;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
             { 
             __context__.SourceCodeLine = 1082;
             Print( "ERROR: Failed to send! (TcpMetaFetch_PlayerMedium)\r\n" ) ; 
@@ -749,16 +749,16 @@ namespace UserModule_FENMEMEX
         try
         {
         SplusExecutionContext __context__ = SplusThreadStartCode(__eInfo__);
-        short __b__ = 0;
-        CrestronString __h__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        short RESULT = 0;
+        CrestronString REQUEST = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 1102;
-        __h__  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_PLAYERPROGRAM )  ) ; 
+        REQUEST  .UpdateValue ( BUILDHTTPREQUEST( __context__ , FETCHMETAURL_PLAYERPROGRAM )  ) ; 
         __context__.SourceCodeLine = 1103;
-        __b__ = (short)( Functions.SocketSend( TCPMETAFETCH_PLAYERPROGRAM , __h__ ) ) ; 
+        RESULT = (short)( Functions.SocketSend( TCPMETAFETCH_PLAYERPROGRAM , REQUEST ) ) ; 
         __context__.SourceCodeLine = 1104;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (__b__ < 0))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RESULT < 0))  ) ) 
             { 
             __context__.SourceCodeLine = 1105;
             Print( "ERROR: Failed to send! (TcpMetaFetch_PlayerProgram)\r\n" ) ; 

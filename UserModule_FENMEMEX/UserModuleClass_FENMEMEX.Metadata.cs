@@ -42,7 +42,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 619;
             SELECTED_SERIES_GENRES  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLGENRELIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 620;
-            SELECTED_SERIES_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST2 (  __context__ , ( XML ) )  )  ) ; 
+            SELECTED_SERIES_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 622;
             // The art id is read last because it drives two outputs and the early return below.
             ART  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLATTRIBUTE (  __context__ , ( XML ) , "Art" )  )  ) ; 
@@ -146,9 +146,9 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 660;
             SELECTED_EPISODE_GENRES  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLGENRELIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 661;
-            // Episodes and programs use EXTRACTXMLACTORLIST1. Series and media use
-            // EXTRACTXMLACTORLIST2.
-            SELECTED_EPISODE_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST1 (  __context__ , ( XML ) )  )  ) ; 
+            // Episodes and programs use EXTRACTXMLPARTICIPANTACTORLIST. Series and media use
+            // EXTRACTXMLACTORLIST.
+            SELECTED_EPISODE_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLPARTICIPANTACTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 662;
             SELECTED_EPISODE_DIRECTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLDIRECTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 663;
@@ -247,7 +247,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 703;
             PLAYER_PROGRAM_GENRES  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLGENRELIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 704;
-            PLAYER_PROGRAM_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST1 (  __context__ , ( XML ) )  )  ) ; 
+            PLAYER_PROGRAM_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLPARTICIPANTACTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 705;
             PLAYER_PROGRAM_DIRECTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLDIRECTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 706;
@@ -346,7 +346,7 @@ namespace UserModule_FENMEMEX
             __context__.SourceCodeLine = 748;
             PLAYER_MEDIUM_GENRES  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLGENRELIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 749;
-            PLAYER_MEDIUM_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST2 (  __context__ , ( XML ) )  )  ) ; 
+            PLAYER_MEDIUM_ACTORS  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLACTORLIST (  __context__ , ( XML ) )  )  ) ; 
             __context__.SourceCodeLine = 751;
             ART  .UpdateValue ( UNESCAPEXML (  __context__ , EXTRACTXMLATTRIBUTE (  __context__ , ( XML ) , "Art" )  )  ) ; 
             __context__.SourceCodeLine = 752;

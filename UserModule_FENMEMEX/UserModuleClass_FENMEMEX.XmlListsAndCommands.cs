@@ -15,14 +15,14 @@ namespace UserModule_FENMEMEX
         /// </summary>
         CrestronString EXTRACTXMLELEMENT (  SplusExecutionContext __context__, CrestronString XML, CrestronString ELEMENTNAME ) 
             { 
-            ushort POSSTOP = 0;
+            ushort POSSTART = 0;
             ushort POSELEND = 0;
             
-            CrestronString STOPTAG;
+            CrestronString STARTTAG;
             CrestronString ENDTAG;
             CrestronString OUTDATA;
             
-            STOPTAG  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+            STARTTAG  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
             ENDTAG  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
             // OUTDATA starts empty and is only set on a full match. A missing opening tag, a
             // missing '>' or a missing closing tag therefore all return an empty string, not an
@@ -33,35 +33,35 @@ namespace UserModule_FENMEMEX
             // The opening tag is searched as "<name" with no '>', so tags that carry attributes
             // still match. This also means a longer tag name that starts with ELEMENTNAME can
             // match first.
-            STOPTAG  .UpdateValue ( "<" + ELEMENTNAME  )  ; 
+            STARTTAG  .UpdateValue ( "<" + ELEMENTNAME  )  ; 
             __context__.SourceCodeLine = 402;
             ENDTAG  .UpdateValue ( "</" + ELEMENTNAME + ">"  )  ; 
             
             __context__.SourceCodeLine = 404;
-            POSSTOP = (ushort)( Functions.FindNoCase( STOPTAG , XML ) ) ; 
+            POSSTART = (ushort)( Functions.FindNoCase( STARTTAG , XML ) ) ; 
             __context__.SourceCodeLine = 405;
-            if ( ( Functions.TestForTrue ( Functions.BoolToInt ( POSSTOP  > 0 ) ) ) ) 
+            if ( ( Functions.TestForTrue ( Functions.BoolToInt ( POSSTART  > 0 ) ) ) ) 
                 { 
                 __context__.SourceCodeLine = 406;
                 // Skip past "<name" before looking for '>', so a '>' earlier in the text is never
                 // taken as the end of this tag.
-                POSSTOP = (ushort) ( POSSTOP + Functions.Length( STOPTAG ) ) ; 
+                POSSTART = (ushort) ( POSSTART + Functions.Length( STARTTAG ) ) ; 
                 __context__.SourceCodeLine = 407;
                 // Worked example: in "<a x='1'>hi</a>" with name "a", "<a" is at 1, the search
                 // starts at 3, and the '>' is found at 9.
-                POSSTOP = (ushort)( Functions.FindNoCase( ">" , XML, POSSTOP ) ) ; 
+                POSSTART = (ushort)( Functions.FindNoCase( ">" , XML, POSSTART ) ) ; 
                 __context__.SourceCodeLine = 408;
-                if ( ( Functions.TestForTrue ( Functions.BoolToInt ( POSSTOP  > 0 ) ) ) ) 
+                if ( ( Functions.TestForTrue ( Functions.BoolToInt ( POSSTART  > 0 ) ) ) ) 
                     { 
                     __context__.SourceCodeLine = 409;
                     // Step over the '>' so the content starts at the first character after the
                     // tag. In the example above that is position 10.
-                    POSSTOP = (ushort) ( POSSTOP + 1 ) ; 
+                    POSSTART = (ushort) ( POSSTART + 1 ) ; 
                     __context__.SourceCodeLine = 410;
                     // The closing tag is searched only from the content start onward. Only the
                     // first closing tag after the opening tag counts, so nested elements of the
                     // same name are cut short.
-                    POSELEND = (ushort)( Functions.FindNoCase( ENDTAG , XML, POSSTOP ) ) ; 
+                    POSELEND = (ushort)( Functions.FindNoCase( ENDTAG , XML, POSSTART ) ) ; 
                     __context__.SourceCodeLine = 411;
                     if ( ( Functions.TestForTrue ( Functions.BoolToInt ( POSELEND  > 0 ) ) ) ) 
                         { 
@@ -69,7 +69,7 @@ namespace UserModule_FENMEMEX
                         // The length is the end position minus the start position. In the example
                         // that is 12 - 10 = 2, which gives "hi". An empty element returns an empty
                         // string.
-                        OUTDATA  .UpdateValue ( Functions.Mid ( XML, POSSTOP, POSELEND - POSSTOP )  )  ; 
+                        OUTDATA  .UpdateValue ( Functions.Mid ( XML, POSSTART, POSELEND - POSSTART )  )  ; 
                         } 
                     
                     } 
@@ -150,11 +150,11 @@ namespace UserModule_FENMEMEX
         CrestronString EXTRACTXMLGENRELIST (  SplusExecutionContext __context__, CrestronString XML )
             { 
             CrestronString TEMPXML;
-            CrestronString INDIVCATEGORYXML;
+            CrestronString INDIVGENREXML;
             CrestronString TEMPLIST;
             
             TEMPXML  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
-            INDIVCATEGORYXML  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+            INDIVGENREXML  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
             TEMPLIST  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
             
             
@@ -168,26 +168,26 @@ namespace UserModule_FENMEMEX
             while ( Functions.TestForTrue ( Functions.Find( "</genre>" , TEMPXML ) ) ) 
                 { 
                 __context__.SourceCodeLine = 452;
-                INDIVCATEGORYXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, "genre")  )  ; 
+                INDIVGENREXML  .UpdateValue ( EXTRACTXMLELEMENT (  __context__ , TEMPXML, "genre")  )  ; 
                 
                 __context__.SourceCodeLine = 454;
                 if ( ( Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( TEMPLIST ) > 0 ) ) ) ) 
                     { 
                     __context__.SourceCodeLine = 455;
                     TEMPLIST  .UpdateValue ( TEMPLIST + ", "  )  ; 
-                    TEMPLIST  .UpdateValue ( TEMPLIST + INDIVCATEGORYXML  )  ; 
+                    TEMPLIST  .UpdateValue ( TEMPLIST + INDIVGENREXML  )  ; 
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 457;
-                    TEMPLIST  .UpdateValue ( INDIVCATEGORYXML  )  ; 
+                    TEMPLIST  .UpdateValue ( INDIVGENREXML  )  ; 
                     } 
                 
                 __context__.SourceCodeLine = 460;
                 // Drops the genre just read from TEMPXML. The returned text is overwritten on the
                 // next pass.
-                INDIVCATEGORYXML  .UpdateValue ( Functions.Remove ( "</genre>" , TEMPXML )  )  ; 
+                INDIVGENREXML  .UpdateValue ( Functions.Remove ( "</genre>" , TEMPXML )  )  ; 
                 __context__.SourceCodeLine = 451;
                 } 
             
@@ -200,7 +200,7 @@ namespace UserModule_FENMEMEX
         /// Lists the display names of Participants entries whose kind attribute is exactly "Actor",
         /// joined by ", ". Entries of any other kind are skipped without adding a separator.
         /// </summary>
-        CrestronString EXTRACTXMLACTORLIST1 (  SplusExecutionContext __context__, CrestronString XML )
+        CrestronString EXTRACTXMLPARTICIPANTACTORLIST (  SplusExecutionContext __context__, CrestronString XML )
             { 
             CrestronString TEMPXML;
             CrestronString PERSONXML;
@@ -262,8 +262,8 @@ namespace UserModule_FENMEMEX
             } 
             
         /// <summary>
-        /// Same walk over Participants as the first actor list, but it keeps only entries whose
-        /// kind is exactly "Director".
+        /// Same walk over Participants as the participant actor list, but it keeps only entries
+        /// whose kind is exactly "Director".
         /// </summary>
         CrestronString EXTRACTXMLDIRECTORLIST (  SplusExecutionContext __context__, CrestronString XML )
             { 
@@ -325,7 +325,7 @@ namespace UserModule_FENMEMEX
         /// Reads a flat Actors element instead of Participants. Every actor entry is included
         /// without any kind filter, using its display attribute.
         /// </summary>
-        CrestronString EXTRACTXMLACTORLIST2 (  SplusExecutionContext __context__, CrestronString XML )
+        CrestronString EXTRACTXMLACTORLIST (  SplusExecutionContext __context__, CrestronString XML )
             { 
             CrestronString TEMPXML;
             CrestronString PERSONXML;
