@@ -1,7 +1,6 @@
 using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
-using SimplSharpHelperInterface;
 
 namespace UserModule_FENMEMEX
 {

@@ -2,7 +2,6 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron;
 namespace UserModule_FENMEMEX
 {
     public partial class UserModuleClass_FENMEMEX : SplusObject

@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using UserModule_FENMEMEX;
 
 
 namespace UserModule_FENMEMEX

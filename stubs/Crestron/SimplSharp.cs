@@ -34,12 +34,3 @@ namespace Crestron.SimplSharp
         public static ResolveHostNameFunctionDelegate ResolveHostName { get; set; }
     }
 }
-
-namespace SimplSharpHelperInterface
-{
-    // UserModuleClass_FENMEMEX.FeedbackAndButtons.cs imports this namespace and uses nothing from it. A namespace
-    // with no type is not visible to another assembly, so this one placeholder keeps it there.
-    internal static class NamespacePlaceholder
-    {
-    }
-}
