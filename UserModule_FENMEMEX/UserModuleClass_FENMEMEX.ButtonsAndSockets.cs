@@ -739,8 +739,8 @@ namespace UserModule_FENMEMEX
     
     
     /// <summary>
-    /// This only sends the request for the current program. No receive or disconnect handler for
-    /// this socket appears in this part of the class.
+    /// This only sends the request for the current program. The receive and disconnect handlers for
+    /// this socket stand beside FunctionMain.
     /// </summary>
     private object TCPMETAFETCH_PLAYERPROGRAM_OnSocketConnect_49 ( Object __Info__ )
     

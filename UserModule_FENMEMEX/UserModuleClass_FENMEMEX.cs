@@ -336,7 +336,7 @@ namespace UserModule_FENMEMEX
         Crestron.Logos.SplusObjects.SplusObject.WaitFunction __SPLS_TMPVAR__WAITLABEL_4___Callback;
         
         /// <summary>
-        /// This starts as null. Nothing in this part of the class gives it a value.
+        /// This starts as null. LogosSplusInitialize gives it its value.
         /// </summary>
         private SplusNVRAM _SplusNVRAM = null;
     }

@@ -13,8 +13,8 @@ namespace UserModule_ZENREMEX
     public class UserModuleClass_ZENREMEX : SplusObject
     {
         /// <summary>
-        /// Shared by every instance of this module, since it is static. No shown code takes this
-        /// lock.
+        /// Shared by every instance of this module, since it is static. Nothing in this module
+        /// takes this lock.
         /// </summary>
         static CCriticalSection g_criticalSection = new CCriticalSection();
         
@@ -1049,8 +1049,8 @@ namespace UserModule_ZENREMEX
         DATATOSEND  .UpdateValue ( ""  ) ; 
         
         __context__.SourceCodeLine = 300;
-        // The outputs report "stopped" at start-up. No shown code changes them afterwards, so they
-        // do not follow the player's real state.
+        // The outputs report "stopped" at start-up. Nothing in this module changes them afterwards,
+        // so they do not follow the player's real state.
         PLAYER_PLAYING  .Value = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 301;
         PLAYER_PAUSED  .Value = (ushort) ( 0 ) ; 
